@@ -1,0 +1,11 @@
+namespace Garleza.DLLWrapper
+{
+	/// <summary>
+	/// The native COM interface IPropertyPage, a component's property page. The library holds it
+	/// only as an unmanaged pointer and calls none of its members, so it is an empty struct, which
+	/// C# allows a pointer to.
+	/// </summary>
+	public struct IPropertyPage
+	{
+	}
+}
