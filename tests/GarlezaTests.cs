@@ -8,7 +8,7 @@ using Xunit;
 namespace Garleza.Tests
 {
 	/// <summary>
-	/// One test for each job of the library, asserting the rule that its values keep.
+	/// Tests of the rules that the library's DVD, device and utility values keep.
 	/// </summary>
 	public class GarlezaTests
 	{
